@@ -1,0 +1,9 @@
+namespace CommonTypes
+{
+	/// <summary>
+	/// Users settings of a checking process
+	/// </summary>
+	public class CheckingProcessorSettings
+	{
+	}
+}

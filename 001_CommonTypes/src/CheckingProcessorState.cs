@@ -1,0 +1,9 @@
+namespace CommonTypes
+{
+	/// <summary>
+	/// State of a checking process
+	/// </summary>
+	public enum CheckingProcessorState
+	{
+	}
+}
