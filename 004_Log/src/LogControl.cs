@@ -179,15 +179,15 @@ namespace Log
 				{
 					// If the folder cannot be created, CreateText below throws and the outer catch
 					// reports it. The writer then stays null.
-					InternalError.PutError(InternalErrorStruct.ErrorType.Message, "Log", ex.Message);
+					InternalError.PutError(InternalErrorStruct.ErrorType.message, "Log", ex.Message);
 				}
 				_streamToFileWriter = File.CreateText(_logPart.FullName);
-				InternalError.PutError(InternalErrorStruct.ErrorType.Message, STR_ИНИЦИАЛИЗАЦИЯ_ЛОГА,
+				InternalError.PutError(InternalErrorStruct.ErrorType.message, STR_ИНИЦИАЛИЗАЦИЯ_ЛОГА,
 									   string.Format(STR_ЛОГ_СОХРАНЯЕТСЯ_В_ФАЙЛ, _logPart.FullName), "Log");
 			}
 			catch (Exception e)
 			{
-				InternalError.PutError(InternalErrorStruct.ErrorType.Warning, "Saving a log", e.Message, "Log");
+				InternalError.PutError(InternalErrorStruct.ErrorType.warning, "Saving a log", e.Message, "Log");
 			}
 		}
 
@@ -301,7 +301,7 @@ namespace Log
 			}
 			catch (Exception ex)
 			{
-				InternalError.PutError(InternalErrorStruct.ErrorType.Warning, "Log filters", ex.Message, "Log");
+				InternalError.PutError(InternalErrorStruct.ErrorType.warning, "Log filters", ex.Message, "Log");
 			}
 		}
 
@@ -313,7 +313,7 @@ namespace Log
 			}
 			catch (Exception ex)
 			{
-				InternalError.PutError(InternalErrorStruct.ErrorType.Warning, "Log filters", ex.Message, "Log");
+				InternalError.PutError(InternalErrorStruct.ErrorType.warning, "Log filters", ex.Message, "Log");
 			}
 		}
 
@@ -325,7 +325,7 @@ namespace Log
 			}
 			catch (Exception ex)
 			{
-				InternalError.PutError(InternalErrorStruct.ErrorType.Warning, "Log filters", ex.Message, "Log");
+				InternalError.PutError(InternalErrorStruct.ErrorType.warning, "Log filters", ex.Message, "Log");
 			}
 		}
 
@@ -341,7 +341,7 @@ namespace Log
 			}
 			catch (Exception ex)
 			{
-				InternalError.PutError(InternalErrorStruct.ErrorType.Warning, "Clearing a log", ex.Message, "Log");
+				InternalError.PutError(InternalErrorStruct.ErrorType.warning, "Clearing a log", ex.Message, "Log");
 			}
 		}
 
@@ -404,14 +404,14 @@ namespace Log
 					}
 					catch (Exception ex)
 					{
-						InternalError.PutError(InternalErrorStruct.ErrorType.Warning, "Recording a log to the file",
+						InternalError.PutError(InternalErrorStruct.ErrorType.warning, "Recording a log to the file",
 						                       "Error of recording a log to the file:" + ex.Message, "Log");
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				InternalError.PutError(InternalErrorStruct.ErrorType.Warning, "Display elements on screen", ex.Message, "Log");
+				InternalError.PutError(InternalErrorStruct.ErrorType.warning, "Display elements on screen", ex.Message, "Log");
 			}
 			finally
 			{
@@ -440,7 +440,7 @@ namespace Log
 			}
 			catch (Exception ex)
 			{
-				InternalError.PutError(InternalErrorStruct.ErrorType.Warning, "Saving a log", ex.Message, "Log");
+				InternalError.PutError(InternalErrorStruct.ErrorType.warning, "Saving a log", ex.Message, "Log");
 			}
 		}
 
@@ -473,7 +473,7 @@ namespace Log
 			}
 			catch (Exception ex)
 			{
-				InternalError.PutError(InternalErrorStruct.ErrorType.Warning, "Setting win 1251 coding in the log", ex.Message, "Log");
+				InternalError.PutError(InternalErrorStruct.ErrorType.warning, "Setting win 1251 coding in the log", ex.Message, "Log");
 			}
 		}
 
