@@ -80,23 +80,34 @@ static class Ui
 	}
 
 	/// <summary>
-	/// Closes the next message box with the given caption as the given button, and tells its text.
+	/// Once the next modal window that matches opens, acts on it; tells whether it has.
 	/// </summary>
-	public static void Answer(string caption, DialogResult result)
+	public static Func<bool> OnDialog(Func<Form, bool> match, Action<Form> act)
 	{
+		bool seen = false;
 		System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
 		timer.Tick += (s, e) =>
 		{
 			foreach (Form form in Application.OpenForms)
 			{
-				if (form.Text == caption && form.Modal)
+				if (form.Modal && match(form))
 				{
 					timer.Dispose();
-					form.DialogResult = result;
+					seen = true;
+					act(form);
 					return;
 				}
 			}
 		};
 		timer.Start();
+		return () => seen;
+	}
+
+	/// <summary>
+	/// Answers the next message box with the given caption.
+	/// </summary>
+	public static Func<bool> Answer(string caption, DialogResult result)
+	{
+		return OnDialog(form => form.Text == caption, form => form.DialogResult = result);
 	}
 }

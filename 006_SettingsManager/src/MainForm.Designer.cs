@@ -202,8 +202,8 @@ namespace SettingsManager
 			// logControl1
 			// 
 			this.logControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
-			this.logControl1.intervalRefreshLogInMilliSeconds = 1300;
-			this.logControl1.intervalSaveLogInMilliSeconds = 5000;
+			this.logControl1.IntervalRefreshLogInMilliSeconds = 1300;
+			this.logControl1.IntervalSaveLogInMilliSeconds = 5000;
 			this.logControl1.IsResizable = true;
 			this.logControl1.Location = new System.Drawing.Point(0, 436);
 			this.logControl1.Name = "logControl1";
