@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraEditors (a commercial library no registry serves): its forms,
 // buttons and editors as System.Windows.Forms controls, holding only what the project uses.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -243,7 +244,7 @@ namespace DevExpress.XtraEditors.Repository
 	{
 		public string Name { get; set; }
 		public bool AutoHeight { get; set; } = true;
-		public System.Collections.Generic.List<EditorButton> Buttons { get; } = new System.Collections.Generic.List<EditorButton>();
+		public List<EditorButton> Buttons { get; } = new List<EditorButton>();
 
 		public void BeginInit()
 		{
@@ -259,7 +260,7 @@ namespace DevExpress.XtraEditors.Repository
 	/// </summary>
 	public class RepositoryItemImageComboBox : RepositoryItem
 	{
-		public System.Collections.Generic.List<ImageComboBoxItem> Items { get; } = new System.Collections.Generic.List<ImageComboBoxItem>();
+		public List<ImageComboBoxItem> Items { get; } = new List<ImageComboBoxItem>();
 		public ImageCollection SmallImages { get; set; }
 
 		/// <summary>
