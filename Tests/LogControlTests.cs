@@ -123,8 +123,8 @@ public class LogControlTests
 			{
 				InternalError.PutError(InternalErrorStruct.ErrorType.message, "Source", i.ToString());
 			}
-			Assert.True(Ui.Until(() => grid.Rows.Count == 1001));
-			Assert.Equal("99", grid.Rows[0].Cells[4].FormattedValue);
+			Assert.True(Ui.Until(() => grid.Rows.Count == 900));
+			Assert.Equal("200", grid.Rows[0].Cells[4].FormattedValue);
 		});
 	}
 

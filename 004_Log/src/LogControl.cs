@@ -119,6 +119,14 @@ namespace Log
 		}
 
 		/// <summary>
+		/// Encoding of the log file: Windows-1251 while its option is checked, else UTF-8.
+		/// </summary>
+		private Encoding LogEncoding
+		{
+			get { return _checkEditWin1251.Checked ? Encoding.GetEncoding(1251) : new UTF8Encoding(false); }
+		}
+
+		/// <summary>
 		/// Medium, resizing
 		/// </summary>
 		public bool IsResizable { get; set; }
@@ -181,7 +189,7 @@ namespace Log
 					// reports it. The writer then stays null.
 					InternalError.PutError(InternalErrorStruct.ErrorType.message, "Log", ex.Message);
 				}
-				_streamToFileWriter = File.CreateText(_logPart.FullName);
+				_streamToFileWriter = new StreamWriter(_logPart.FullName, false, LogEncoding);
 				InternalError.PutError(InternalErrorStruct.ErrorType.message, STR_ИНИЦИАЛИЗАЦИЯ_ЛОГА,
 									   string.Format(STR_ЛОГ_СОХРАНЯЕТСЯ_В_ФАЙЛ, _logPart.FullName), "Log");
 			}
@@ -386,7 +394,7 @@ namespace Log
 				{
 					//На сколько нужно сокращать записи
 					int removeCount = (int)(_nudCountOfActualRecords.Value / 10);
-					decimal dif = _nudCountOfActualRecords.Value - _dataTable.Rows.Count;
+					decimal dif = _dataTable.Rows.Count - _nudCountOfActualRecords.Value;
 					if (dif > 0)
 						removeCount += (int)dif;
 					//Удаляем лишние
@@ -395,7 +403,7 @@ namespace Log
 				}
 				//Write at the end of the log file, the data currently in the table - only new ones.
 				//Пишем в конец файла лога данные, сейчас находящиеся в таблице - только новые.
-				if (logToFile.Length > 0)
+				if (logToFile.Length > 0 && _streamToFileWriter != null)
 				{
 					try
 					{
@@ -430,13 +438,16 @@ namespace Log
 		/// </summary>
 		private void SaveLogTick(object sender, EventArgs e)
 		{
+			// With no log file there is nothing to save.
+			if (_streamToFileWriter == null)
+				return;
 			try
 			{
 				// Closing and reopening the writer in append mode pushes buffered text to disk on
 				// every save tick, 5000 ms by default. Text written by RefreshTick may not reach
 				// the file until then.
 				_streamToFileWriter.Close();
-				_streamToFileWriter = File.AppendText(_logPart.FullName);
+				_streamToFileWriter = new StreamWriter(_logPart.FullName, true, LogEncoding);
 			}
 			catch (Exception ex)
 			{
