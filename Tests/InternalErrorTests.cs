@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
+using System.Threading;
+using System.Threading.Tasks;
 using LogLibrary;
 using Xunit;
 
@@ -44,5 +46,47 @@ public class InternalErrorTests
 		Assert.Equal("", unknown.classOfMessage);
 		Assert.Equal(InternalErrorStruct.ErrorType.error, unknown.typeOfError);
 		Assert.Equal("m", unknown.messagE);
+	}
+
+	[Fact]
+	public async Task PutsFromSeveralThreadsWhileDrainingLoseNothing()
+	{
+		const int each = 20000;
+		var batch = new Queue<List<string>>();
+		batch.Enqueue(new List<string> { "t", "Message", "w", "m" });
+		int drained = 0;
+		bool putting = true;
+		Task drainer = Task.Run(() =>
+		{
+			while (Volatile.Read(ref putting))
+			{
+				drained += InternalError.GetErrors()?.Count ?? 0;
+			}
+		});
+		Task single = Task.Run(() =>
+		{
+			for (int i = 0; i < each; i++)
+			{
+				InternalError.PutError(InternalErrorStruct.ErrorType.message, "way", "text");
+			}
+		});
+		Task batches = Task.Run(() =>
+		{
+			for (int i = 0; i < each; i++)
+			{
+				InternalError.PutErrors(batch);
+			}
+		});
+		try
+		{
+			await Task.WhenAll(single, batches);
+		}
+		finally
+		{
+			Volatile.Write(ref putting, false);
+			await drainer;
+		}
+		drained += InternalError.GetErrors()?.Count ?? 0;
+		Assert.Equal(2 * each, drained);
 	}
 }

@@ -66,20 +66,23 @@ namespace LogLibrary
 
         private static Queue<InternalErrorStruct> queueOfInternalError = new Queue<InternalErrorStruct>();
 
+        /// <summary>
+        /// Guards queueOfInternalError. It is never replaced, unlike the queue that GetErrors swaps.
+        /// </summary>
+        private static readonly object lockOfInternalError = new object();
+
         #region PUT_ERROR
 
         /// <summary>
-        /// All changes to the shared queue happen under a lock on the queue instance that is
-        /// current when the call starts.
+        /// All changes to the shared queue happen under lockOfInternalError.
         /// </summary>
         public static void PutError(InternalErrorStruct.ErrorType errorClass, string errorWay, string errorMessage, string label)
         {
             string strTmp;
             DateTime dtErrorTime;
             InternalErrorStruct ieTmp;
-            Queue<InternalErrorStruct> lockedQueue;
 
-            Monitor.Enter(lockedQueue = queueOfInternalError);
+            Monitor.Enter(lockOfInternalError);
             try
             {
                 dtErrorTime = DateTime.Now;
@@ -121,7 +124,7 @@ namespace LogLibrary
             }
             finally
             {
-                Monitor.Exit(lockedQueue);
+                Monitor.Exit(lockOfInternalError);
             }
         }
 
@@ -147,8 +150,9 @@ namespace LogLibrary
 
             InternalErrorStruct ieTmp;
 
-            // This locks the caller's queue, not the internal queue.
+            // This locks the caller's queue while it is read, and the internal queue while it is filled.
             Monitor.Enter(errorQueue);
+            Monitor.Enter(lockOfInternalError);
             try
             {
                 foreach (List<string> strTmp in errorQueue)
@@ -168,6 +172,7 @@ namespace LogLibrary
             }
             finally
             {
+                Monitor.Exit(lockOfInternalError);
                 Monitor.Exit(errorQueue);
             }
         }
@@ -182,9 +187,8 @@ namespace LogLibrary
         public static InternalErrorStruct GetError()
         {
             InternalErrorStruct ieOfInternalError;
-            Queue<InternalErrorStruct> lockedQueue;
 
-            Monitor.Enter(lockedQueue = queueOfInternalError);
+            Monitor.Enter(lockOfInternalError);
             try
             {
                 if (queueOfInternalError.Count != 0)
@@ -198,7 +202,7 @@ namespace LogLibrary
             }
             finally
             {
-                Monitor.Exit(lockedQueue);
+                Monitor.Exit(lockOfInternalError);
             }
 
             return ieOfInternalError;
@@ -213,9 +217,8 @@ namespace LogLibrary
         public static Queue<InternalErrorStruct> GetErrors()
         {
             Queue<InternalErrorStruct> internalErrorQueue = null;
-            Queue<InternalErrorStruct> lockedQueue;
 
-            Monitor.Enter(lockedQueue = queueOfInternalError);
+            Monitor.Enter(lockOfInternalError);
             try
             {
                 if (queueOfInternalError.Count != 0)
@@ -227,7 +230,7 @@ namespace LogLibrary
             }
             finally
             {
-                Monitor.Exit(lockedQueue);
+                Monitor.Exit(lockOfInternalError);
             }
 
             return internalErrorQueue;
@@ -243,8 +246,7 @@ namespace LogLibrary
             InternalErrorStruct ieTmp = null;
             int count;
             List<string> tmp;
-            Queue<InternalErrorStruct> lockedQueue;
-            Monitor.Enter(lockedQueue = queueOfInternalError);
+            Monitor.Enter(lockOfInternalError);
             try
             {
                 count = queueOfInternalError.Count;
@@ -263,7 +265,7 @@ namespace LogLibrary
             }
             finally
             {
-                Monitor.Exit(lockedQueue);
+                Monitor.Exit(lockOfInternalError);
             }
 
             return errorQueue;
