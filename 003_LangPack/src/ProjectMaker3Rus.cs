@@ -397,7 +397,7 @@ namespace LangPack
         public const string ProjectMaker3_MainForm_STR_Логин = "Login";
         public const string ProjectMaker3_MainForm_STR_Пароль = "Password";
         public const string ProjectMaker3_MainForm_STR_Сервер = "Server";
-        public const string ProjectMaker3_MainForm_STR_ПортPOP3Сервера = "POP3 server message";
+        public const string ProjectMaker3_MainForm_STR_ПортPOP3Сервера = "POP3 server port";
         public const string ProjectMaker3_MainForm_STR_ПринятьПисьма = "Receive messages";
         public const string ProjectMaker3_MainForm_STR_ДобавитьШаг = "Add step";
         public const string ProjectMaker3_MainForm_STR_ДобавитьШагВ = "Add step in";
