@@ -79,8 +79,10 @@ namespace SettingsManager
             if (sds != null)
             {
                 // No rebind follows, so new entries appear only through the bound sds.DataSource.
-                AddSettingsForm addSetForm = new AddSettingsForm(sds);
-                addSetForm.ShowDialog();
+                using (AddSettingsForm addSetForm = new AddSettingsForm(sds))
+                {
+                    addSetForm.ShowDialog();
+                }
             }
             else
             {
