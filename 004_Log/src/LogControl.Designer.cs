@@ -38,26 +38,26 @@ namespace Log
 			this._timerSaveLog = new System.Windows.Forms.Timer(this.components);
 			this._gridControl1 = new DevExpress.XtraGrid.GridControl();
 			this._gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
-			this._gridColumnTag = new DevExpress.XtraGrid.Columns.GridColumn();
+			this._gridColumnType = new DevExpress.XtraGrid.Columns.GridColumn();
 			this._rIImageComboBox_MessageType = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
 			this.imageCollection1 = new DevExpress.Utils.ImageCollection(this.components);
-			this._gridColumnClass = new DevExpress.XtraGrid.Columns.GridColumn();
+			this._gridColumnLabel = new DevExpress.XtraGrid.Columns.GridColumn();
 			this._gridColumnTime = new DevExpress.XtraGrid.Columns.GridColumn();
 			this._gridColumnWay = new DevExpress.XtraGrid.Columns.GridColumn();
 			this._gridColumnMessage = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.repositoryItemMemoEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
 			this._flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
 			this._panelControl1 = new DevExpress.XtraEditors.PanelControl();
-			this._simpleButton1 = new DevExpress.XtraEditors.CheckButton();
-			this._simpleButton2 = new DevExpress.XtraEditors.CheckButton();
-			this._simpleButton3 = new DevExpress.XtraEditors.CheckButton();
+			this._checkButtonMessages = new DevExpress.XtraEditors.CheckButton();
+			this._checkButtonErrors = new DevExpress.XtraEditors.CheckButton();
+			this._checkButtonWarnings = new DevExpress.XtraEditors.CheckButton();
 			this._tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
 			this._panelControl2 = new DevExpress.XtraEditors.PanelControl();
 			this._checkEditWin1251 = new DevExpress.XtraEditors.CheckEdit();
 			this._nudCountOfActualRecords = new DevExpress.XtraEditors.SpinEdit();
 			this.panel1 = new System.Windows.Forms.Panel();
-			this._simpleButton6 = new DevExpress.XtraEditors.SimpleButton();
-			this._simpleButton7 = new DevExpress.XtraEditors.SimpleButton();
+			this._simpleButtonClearLog = new DevExpress.XtraEditors.SimpleButton();
+			this._simpleButtonHideLog = new DevExpress.XtraEditors.SimpleButton();
 			this._timerTest = new System.Windows.Forms.Timer(this.components);
 			this._tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();			
 			((System.ComponentModel.ISupportInitialize)(this._gridControl1)).BeginInit();
@@ -125,8 +125,8 @@ namespace Log
 			// _gridView1
 			// 
 			this._gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this._gridColumnTag,
-            this._gridColumnClass,
+            this._gridColumnType,
+            this._gridColumnLabel,
             this._gridColumnTime,
             this._gridColumnWay,
             this._gridColumnMessage});
@@ -137,20 +137,20 @@ namespace Log
 			this._gridView1.OptionsView.RowAutoHeight = true;
 			this._gridView1.OptionsView.ShowGroupPanel = false;
 			// 
-			// _gridColumnTag
+			// _gridColumnType
 			// 
-            this._gridColumnTag.Caption = STR_ТИП;
-			this._gridColumnTag.ColumnEdit = this._rIImageComboBox_MessageType;
-			this._gridColumnTag.FieldName = "gcolType";
-			this._gridColumnTag.Name = "gcolType";
-			this._gridColumnTag.OptionsColumn.AllowEdit = false;
-			this._gridColumnTag.OptionsColumn.AllowSize = false;
-			this._gridColumnTag.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-			this._gridColumnTag.OptionsColumn.FixedWidth = true;
-			this._gridColumnTag.UnboundType = DevExpress.Data.UnboundColumnType.Integer;
-			this._gridColumnTag.Visible = true;
-			this._gridColumnTag.VisibleIndex = 0;
-			this._gridColumnTag.Width = 23;
+            this._gridColumnType.Caption = STR_ТИП;
+			this._gridColumnType.ColumnEdit = this._rIImageComboBox_MessageType;
+			this._gridColumnType.FieldName = "gcolType";
+			this._gridColumnType.Name = "gcolType";
+			this._gridColumnType.OptionsColumn.AllowEdit = false;
+			this._gridColumnType.OptionsColumn.AllowSize = false;
+			this._gridColumnType.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+			this._gridColumnType.OptionsColumn.FixedWidth = true;
+			this._gridColumnType.UnboundType = DevExpress.Data.UnboundColumnType.Integer;
+			this._gridColumnType.Visible = true;
+			this._gridColumnType.VisibleIndex = 0;
+			this._gridColumnType.Width = 23;
 			// 
 			// _rIImageComboBox_MessageType
 			// 
@@ -167,12 +167,12 @@ namespace Log
 			this.imageCollection1.Images.SetKeyName(1, "error.png");
 			this.imageCollection1.Images.SetKeyName(2, "warning.png");
 			// 
-			// _gridColumnClass
+			// _gridColumnLabel
 			// 
-			this._gridColumnClass.Caption = "Tag";
-			this._gridColumnClass.Name = "gcolLabel";
-			this._gridColumnClass.Visible = true;
-			this._gridColumnClass.VisibleIndex = 1;
+			this._gridColumnLabel.Caption = "Tag";
+			this._gridColumnLabel.Name = "gcolLabel";
+			this._gridColumnLabel.Visible = true;
+			this._gridColumnLabel.VisibleIndex = 1;
 			// 
 			// _gridColumnTime
 			// 
@@ -227,47 +227,47 @@ namespace Log
 			// _panelControl1
 			// 
 			this._panelControl1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-			this._panelControl1.Controls.Add(this._simpleButton1);
-			this._panelControl1.Controls.Add(this._simpleButton2);
-			this._panelControl1.Controls.Add(this._simpleButton3);
+			this._panelControl1.Controls.Add(this._checkButtonMessages);
+			this._panelControl1.Controls.Add(this._checkButtonErrors);
+			this._panelControl1.Controls.Add(this._checkButtonWarnings);
 			this._panelControl1.Location = new System.Drawing.Point(0, 0);
 			this._panelControl1.Margin = new System.Windows.Forms.Padding(0);
 			this._panelControl1.Name = "pcFirst";
 			this._panelControl1.Size = new System.Drawing.Size(355, 29);
 			this._panelControl1.TabIndex = 0;
 			// 
-			// _simpleButton1
+			// _checkButtonMessages
 			// 
-			this._simpleButton1.ImageIndex = 0;
-			this._simpleButton1.ImageList = this.imageCollection1;
-			this._simpleButton1.Location = new System.Drawing.Point(244, 4);
-			this._simpleButton1.Name = "sbMessages";
-			this._simpleButton1.Size = new System.Drawing.Size(110, 23);
-			this._simpleButton1.TabIndex = 13;
-            this._simpleButton1.Text = STR_СООБЩЕНИЯ;
-			this._simpleButton1.CheckedChanged += new System.EventHandler(this.SBMessagesCheckedChanged);
+			this._checkButtonMessages.ImageIndex = 0;
+			this._checkButtonMessages.ImageList = this.imageCollection1;
+			this._checkButtonMessages.Location = new System.Drawing.Point(244, 4);
+			this._checkButtonMessages.Name = "sbMessages";
+			this._checkButtonMessages.Size = new System.Drawing.Size(110, 23);
+			this._checkButtonMessages.TabIndex = 13;
+            this._checkButtonMessages.Text = STR_СООБЩЕНИЯ;
+			this._checkButtonMessages.CheckedChanged += new System.EventHandler(this.SBMessagesCheckedChanged);
 			// 
-			// _simpleButton2
+			// _checkButtonErrors
 			// 
-			this._simpleButton2.ImageIndex = 1;
-			this._simpleButton2.ImageList = this.imageCollection1;
-			this._simpleButton2.Location = new System.Drawing.Point(2, 4);
-			this._simpleButton2.Name = "sbErrors";
-			this._simpleButton2.Size = new System.Drawing.Size(110, 23);
-			this._simpleButton2.TabIndex = 15;
-            this._simpleButton2.Text = STR_ОШИБКИ;
-			this._simpleButton2.CheckedChanged += new System.EventHandler(this.SBErrorsCheckedChanged);
+			this._checkButtonErrors.ImageIndex = 1;
+			this._checkButtonErrors.ImageList = this.imageCollection1;
+			this._checkButtonErrors.Location = new System.Drawing.Point(2, 4);
+			this._checkButtonErrors.Name = "sbErrors";
+			this._checkButtonErrors.Size = new System.Drawing.Size(110, 23);
+			this._checkButtonErrors.TabIndex = 15;
+            this._checkButtonErrors.Text = STR_ОШИБКИ;
+			this._checkButtonErrors.CheckedChanged += new System.EventHandler(this.SBErrorsCheckedChanged);
 			// 
-			// _simpleButton3
+			// _checkButtonWarnings
 			// 
-			this._simpleButton3.ImageIndex = 2;
-			this._simpleButton3.ImageList = this.imageCollection1;
-			this._simpleButton3.Location = new System.Drawing.Point(118, 4);
-			this._simpleButton3.Name = "sbWarnings";
-			this._simpleButton3.Size = new System.Drawing.Size(120, 23);
-			this._simpleButton3.TabIndex = 14;
-            this._simpleButton3.Text = STR_ПРЕДУПРЕЖДЕНИЯ;
-			this._simpleButton3.CheckedChanged += new System.EventHandler(this.SBWarningsCheckedChanged);
+			this._checkButtonWarnings.ImageIndex = 2;
+			this._checkButtonWarnings.ImageList = this.imageCollection1;
+			this._checkButtonWarnings.Location = new System.Drawing.Point(118, 4);
+			this._checkButtonWarnings.Name = "sbWarnings";
+			this._checkButtonWarnings.Size = new System.Drawing.Size(120, 23);
+			this._checkButtonWarnings.TabIndex = 14;
+            this._checkButtonWarnings.Text = STR_ПРЕДУПРЕЖДЕНИЯ;
+			this._checkButtonWarnings.CheckedChanged += new System.EventHandler(this.SBWarningsCheckedChanged);
 			// 
 			// _tableLayoutPanel1
 			// 
@@ -338,31 +338,31 @@ namespace Log
 			// 
 			// panel1
 			// 
-			this.panel1.Controls.Add(this._simpleButton6);
-			this.panel1.Controls.Add(this._simpleButton7);
+			this.panel1.Controls.Add(this._simpleButtonClearLog);
+			this.panel1.Controls.Add(this._simpleButtonHideLog);
 			this.panel1.Location = new System.Drawing.Point(326, 3);
 			this.panel1.Name = "panel1";
 			this.panel1.Size = new System.Drawing.Size(152, 26);
 			this.panel1.TabIndex = 14;
 			// 
-			// _simpleButton6
+			// _simpleButtonClearLog
 			// 
-			this._simpleButton6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this._simpleButton6.Location = new System.Drawing.Point(8, 1);
-			this._simpleButton6.Name = "sbClearLog";
-			this._simpleButton6.Size = new System.Drawing.Size(110, 23);
-			this._simpleButton6.TabIndex = 12;
-			this._simpleButton6.Text = "Clear log";
-			this._simpleButton6.Click += new System.EventHandler(this.SBClearLogClick);
+			this._simpleButtonClearLog.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this._simpleButtonClearLog.Location = new System.Drawing.Point(8, 1);
+			this._simpleButtonClearLog.Name = "sbClearLog";
+			this._simpleButtonClearLog.Size = new System.Drawing.Size(110, 23);
+			this._simpleButtonClearLog.TabIndex = 12;
+			this._simpleButtonClearLog.Text = "Clear log";
+			this._simpleButtonClearLog.Click += new System.EventHandler(this.SBClearLogClick);
 			// 
-			// _simpleButton7
+			// _simpleButtonHideLog
 			// 
-            this._simpleButton7.Image = ((System.Drawing.Image)(resources.GetObject("sbHideLog.Image")));
-			this._simpleButton7.Location = new System.Drawing.Point(124, 1);
-			this._simpleButton7.Name = "sbHideLog";
-			this._simpleButton7.Size = new System.Drawing.Size(25, 23);
-			this._simpleButton7.TabIndex = 13;
-			this._simpleButton7.Click += new System.EventHandler(this.SBHideLogClick);
+            this._simpleButtonHideLog.Image = ((System.Drawing.Image)(resources.GetObject("sbHideLog.Image")));
+			this._simpleButtonHideLog.Location = new System.Drawing.Point(124, 1);
+			this._simpleButtonHideLog.Name = "sbHideLog";
+			this._simpleButtonHideLog.Size = new System.Drawing.Size(25, 23);
+			this._simpleButtonHideLog.TabIndex = 13;
+			this._simpleButtonHideLog.Click += new System.EventHandler(this.SBHideLogClick);
 			// 
 			// _timerTest
 			// 
@@ -422,27 +422,27 @@ namespace Log
 		private System.Windows.Forms.Timer _timerSaveLog;
 		private DevExpress.XtraGrid.GridControl _gridControl1;
 		private DevExpress.XtraGrid.Views.Grid.GridView _gridView1;
-		private DevExpress.XtraGrid.Columns.GridColumn _gridColumnTag;
+		private DevExpress.XtraGrid.Columns.GridColumn _gridColumnType;
 		private DevExpress.XtraGrid.Columns.GridColumn _gridColumnTime;
 		private DevExpress.XtraGrid.Columns.GridColumn _gridColumnWay;
 		private DevExpress.XtraGrid.Columns.GridColumn _gridColumnMessage;
 		private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox _rIImageComboBox_MessageType;
         private DevExpress.Utils.ImageCollection imageCollection1;
 		private DevExpress.XtraEditors.SpinEdit _nudCountOfActualRecords;
-		private DevExpress.XtraEditors.SimpleButton _simpleButton6;
-		private DevExpress.XtraEditors.CheckButton _simpleButton1;
+		private DevExpress.XtraEditors.SimpleButton _simpleButtonClearLog;
+		private DevExpress.XtraEditors.CheckButton _checkButtonMessages;
 		private DevExpress.XtraEditors.CheckEdit _checkEditWin1251;
-		private DevExpress.XtraEditors.CheckButton _simpleButton2;
-		private DevExpress.XtraEditors.CheckButton _simpleButton3;
+		private DevExpress.XtraEditors.CheckButton _checkButtonErrors;
+		private DevExpress.XtraEditors.CheckButton _checkButtonWarnings;
 		private Timer _timerTest;
-		private DevExpress.XtraGrid.Columns.GridColumn _gridColumnClass;
+		private DevExpress.XtraGrid.Columns.GridColumn _gridColumnLabel;
 		private DevExpress.XtraEditors.PanelControl _panelControl1;
 		private System.Windows.Forms.TableLayoutPanel _tableLayoutPanel1;
 		private DevExpress.XtraEditors.PanelControl _panelControl2;
 		private System.Windows.Forms.TableLayoutPanel _tableLayoutPanel2;
 		private FlowLayoutPanel _flowLayoutPanel1;
 		private Panel panel1;
-		private DevExpress.XtraEditors.SimpleButton _simpleButton7;
+		private DevExpress.XtraEditors.SimpleButton _simpleButtonHideLog;
 
         private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit
             repositoryItemMemoEdit1;

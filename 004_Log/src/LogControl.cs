@@ -76,20 +76,20 @@ namespace Log
 			                                            		new ImageComboBoxItem(STR_ПРЕДУПРЕЖДЕНИЕ, 2,
 			                                            		                      2)
 			                                            	});
-			_gridColumnClass.Caption = STR_МЕТКА;
+			_gridColumnLabel.Caption = STR_МЕТКА;
 			_gridColumnWay.Caption = STR_ИСТОЧНИК;
 			_gridColumnMessage.Caption = STR_СООБЩЕНИЕ;
-			_simpleButton1.Text = STR_СООБЩЕНИЯ;
-			_simpleButton2.Text = STR_ОШИБКИ;
-			_simpleButton3.Text = STR_ПРЕДУПРЕЖДЕНИЯ;
-			_simpleButton6.Text = STR_ОЧИСТИТЬ_ЛОГ;
+			_checkButtonMessages.Text = STR_СООБЩЕНИЯ;
+			_checkButtonErrors.Text = STR_ОШИБКИ;
+			_checkButtonWarnings.Text = STR_ПРЕДУПРЕЖДЕНИЯ;
+			_simpleButtonClearLog.Text = STR_ОЧИСТИТЬ_ЛОГ;
 			_toolTipItem1.LeftIndent = 6;
 			_toolTipTitleItem1.Text = STR_СКРЫТЬ_ЛОГ;
 			_toolTipItem1.Text = STR_СКРЫВАЕТ_ЛОГ_ЕСЛИ_ЭТО_ВОЗМОЖНО;
 			_superToolTip1.Items.Add(_toolTipTitleItem1);
 			_superToolTip1.Items.Add(_toolTipItem1);
-			_simpleButton7.SuperTip = _superToolTip1;
-			_gridColumnTag.Caption = STR_ТИП;
+			_simpleButtonHideLog.SuperTip = _superToolTip1;
+			_gridColumnType.Caption = STR_ТИП;
 			_gridColumnTime.Caption = STR_ВРЕМЯ;
 		}
 
@@ -231,8 +231,8 @@ namespace Log
 
 			// These replace the designer's field names. Each must equal a DataTable ColumnName, or
 			// the grid column shows nothing.
-			_gridColumnTag.FieldName = "clnType";
-			_gridColumnClass.FieldName = "clnLabel";
+			_gridColumnType.FieldName = "clnType";
+			_gridColumnLabel.FieldName = "clnLabel";
 			_gridColumnTime.FieldName = "clnTime";
 			_gridColumnWay.FieldName = "clnWay";
 			_gridColumnMessage.FieldName = "clnMessage";
@@ -281,17 +281,17 @@ namespace Log
 		{
 			int count = 0;
 			var ar = new List<string>(0);
-			if (_simpleButton2.Checked)
+			if (_checkButtonErrors.Checked)
 			{
 				count++;
 				ar.Add("[clnType] = 0");
 			}
-			if (_simpleButton3.Checked)
+			if (_checkButtonWarnings.Checked)
 			{
 				count++;
 				ar.Add("[clnType] = 2");
 			}
-			if (_simpleButton1.Checked)
+			if (_checkButtonMessages.Checked)
 			{
 				count++;
 				ar.Add("[clnType] = 1");
