@@ -49,7 +49,7 @@ namespace Log
 
 		private bool _isFocused;
 		private DateTime _lastFocused;
-		private readonly TimeSpan _focusTimout = TimeSpan.FromSeconds(3);
+		private readonly TimeSpan _focusTimeout = TimeSpan.FromSeconds(3);
 		/// <summary>
 		/// Handler for log file.
 		/// </summary>
@@ -57,7 +57,7 @@ namespace Log
 		/// <summary>
 		/// Log file.
 		/// </summary>
-		private readonly FileInfo _logPart;
+		private readonly FileInfo _logFile;
 		private Size _defMinSizeSecondControl;
 		#endregion		
 
@@ -133,7 +133,7 @@ namespace Log
 		#endregion
 
 		/// <summary>
-		/// Konstruktor
+		/// Constructor
 		/// </summary>
 		public LogControl()
 		{
@@ -146,7 +146,7 @@ namespace Log
 
 		    // Captured after InitializeComponent, so this holds the designer minimum of 400 by 30,
 		    // used by LogControlSizeChanged to restore it.
-		    _defMinSizeSecondControl = new Size(_tableLayoutPanel1.MinimumSize.Width, _tableLayoutPanel1.MinimumSize.Height);
+		    _defMinSizeSecondControl = _tableLayoutPanel1.MinimumSize;
 
 			IsResizable = true;
 			string exePath = new FileInfo(Application.ExecutablePath).DirectoryName;
@@ -176,12 +176,11 @@ namespace Log
 				}
 				string sFile = dt.ToString("yyyy-MM-dd   H-mm-ss--") + sMilliSecond + ".txt";
 
-				FileInfo currentAssembly = new FileInfo(Application.ExecutablePath);
-				_logPart = new FileInfo(currentAssembly.DirectoryName + "\\logs\\" + sFile);
+				_logFile = new FileInfo(exePath + "\\logs\\" + sFile);
 				try
 				{
-					if (!Directory.Exists(_logPart.DirectoryName))
-						Directory.CreateDirectory(_logPart.DirectoryName);
+					if (!Directory.Exists(_logFile.DirectoryName))
+						Directory.CreateDirectory(_logFile.DirectoryName);
 				}
 				catch (Exception ex)
 				{
@@ -189,9 +188,9 @@ namespace Log
 					// reports it. The writer then stays null.
 					InternalError.PutError(InternalErrorStruct.ErrorType.message, "Log", ex.Message);
 				}
-				_streamToFileWriter = new StreamWriter(_logPart.FullName, false, LogEncoding);
+				_streamToFileWriter = new StreamWriter(_logFile.FullName, false, LogEncoding);
 				InternalError.PutError(InternalErrorStruct.ErrorType.message, STR_ИНИЦИАЛИЗАЦИЯ_ЛОГА,
-									   string.Format(STR_ЛОГ_СОХРАНЯЕТСЯ_В_ФАЙЛ, _logPart.FullName), "Log");
+									   string.Format(STR_ЛОГ_СОХРАНЯЕТСЯ_В_ФАЙЛ, _logFile.FullName), "Log");
 			}
 			catch (Exception e)
 			{
@@ -199,7 +198,7 @@ namespace Log
 			}
 		}
 
-		#region Construcot data
+		#region Constructor data
 
 		/// <summary>
 		/// Initialization data of table
@@ -280,25 +279,25 @@ namespace Log
 		private string GetFilterString()
 		{
 			int count = 0;
-			var ar = new List<string>(0);
+			var filters = new List<string>(0);
 			if (_checkButtonErrors.Checked)
 			{
 				count++;
-				ar.Add("[clnType] = 0");
+				filters.Add("[clnType] = 0");
 			}
 			if (_checkButtonWarnings.Checked)
 			{
 				count++;
-				ar.Add("[clnType] = 2");
+				filters.Add("[clnType] = 2");
 			}
 			if (_checkButtonMessages.Checked)
 			{
 				count++;
-				ar.Add("[clnType] = 1");
+				filters.Add("[clnType] = 1");
 			}
 			if (count == 3)
 				return String.Empty;
-			return String.Join(" Or ", ar.ToArray());
+			return String.Join(" Or ", filters.ToArray());
 		}
 
 		private void SBErrorsCheckedChanged(object sender, EventArgs e)
@@ -407,8 +406,7 @@ namespace Log
 				{
 					try
 					{
-						string s = logToFile.ToString();
-						_streamToFileWriter.Write(s);
+						_streamToFileWriter.Write(logToFile.ToString());
 					}
 					catch (Exception ex)
 					{
@@ -428,7 +426,7 @@ namespace Log
 			// The grid scrolls to the newest row only when the pointer is outside the grid and 3
 			// seconds have passed since the last mouse activity, so it does not jump while the
 			// user is reading.
-			if (_gridView1.RowCount > 0 && !_isFocused && DateTime.Now - _lastFocused > _focusTimout)
+			if (_gridView1.RowCount > 0 && !_isFocused && DateTime.Now - _lastFocused > _focusTimeout)
 				_gridView1.TopRowIndex = _gridView1.RowCount;
 		}
 
@@ -447,7 +445,7 @@ namespace Log
 				// every save tick, 5000 ms by default. Text written by RefreshTick may not reach
 				// the file until then.
 				_streamToFileWriter.Close();
-				_streamToFileWriter = new StreamWriter(_logPart.FullName, true, LogEncoding);
+				_streamToFileWriter = new StreamWriter(_logFile.FullName, true, LogEncoding);
 			}
 			catch (Exception ex)
 			{
@@ -466,8 +464,7 @@ namespace Log
 
 		private void ChedWin1251CheckedChanged(object sender, EventArgs e)
 		{
-			var sCurrAss = new FileInfo(Application.ExecutablePath);
-			string exePath = sCurrAss.DirectoryName;
+			string exePath = new FileInfo(Application.ExecutablePath).DirectoryName;
 			try
 			{
 				if (_checkEditWin1251.Checked)
@@ -496,11 +493,10 @@ namespace Log
 		{
 			// Example: with Width 838 and a 355-wide button panel, 400 + 355 < 838, so the minimum
 			// width becomes 483. Otherwise it falls back to the stored default.
-			int newMingSizeWidht = Width - _panelControl1.Size.Width;
+			int newMinSizeWidth = Width - _panelControl1.Size.Width;
 			if ((_defMinSizeSecondControl.Width + _panelControl1.Size.Width) < Width)
 			{
-				Size newMinSize = new Size(newMingSizeWidht, _defMinSizeSecondControl.Height);
-				_tableLayoutPanel1.MinimumSize = newMinSize;
+				_tableLayoutPanel1.MinimumSize = new Size(newMinSizeWidth, _defMinSizeSecondControl.Height);
 				return;
 			}
 			_tableLayoutPanel1.MinimumSize = _defMinSizeSecondControl;
@@ -514,9 +510,9 @@ namespace Log
 		{
 			// Expects the grandparent to be a SplitContainerControl. Setting the splitter position
 			// to 0 collapses the panel that holds this control.
-			var ptr = Parent.Parent as DevExpress.XtraEditors.SplitContainerControl ;
-			if (ptr != null)
-				ptr.SplitterPosition = 0;
+			var splitContainer = Parent.Parent as DevExpress.XtraEditors.SplitContainerControl ;
+			if (splitContainer != null)
+				splitContainer.SplitterPosition = 0;
 		}
 
 		#endregion		
