@@ -83,7 +83,7 @@ namespace CommonTypes
 				// Shifts one state into its base-3 digit position. Math.Pow returns a double, and
 				// the cast truncates it. For ranks up to 12 the powers are exact, so nothing is
 				// lost.
-				Func<CheckState, int, int> carryPass = (cs, rank) =>
+				Func<CheckState, int, int> packState = (cs, rank) =>
 				{
 					return ((int)cs) * (int)Math.Pow(3, rank);
 				};
@@ -92,20 +92,18 @@ namespace CommonTypes
 				// order. BlackList is rank 7 and SpamList is rank 9, which is not the order the
 				// properties are declared in. If a rank is swapped on only one side, packed values
 				// will decode into the wrong checks.
-				int res = carryPass(CheckLive, 0) + carryPass(CheckHTTPS, 1) + carryPass(CheckPing, 2) +
-					carryPass(CheckPost, 3) + carryPass(CheckCookie, 4) + carryPass(CheckReferer, 5) +
-					carryPass(CheckAnonimouse, 6) + carryPass(CheckBlackList, 7) + carryPass(CheckSpeed, 8) +
-					carryPass(CheckSpamList, 9) + carryPass(Check25Port, 10) + carryPass(CheckLatency, 11) +
-					carryPass(CheckElite, 12);
-
-				return res;
+				return packState(CheckLive, 0) + packState(CheckHTTPS, 1) + packState(CheckPing, 2) +
+					packState(CheckPost, 3) + packState(CheckCookie, 4) + packState(CheckReferer, 5) +
+					packState(CheckAnonimouse, 6) + packState(CheckBlackList, 7) + packState(CheckSpeed, 8) +
+					packState(CheckSpamList, 9) + packState(Check25Port, 10) + packState(CheckLatency, 11) +
+					packState(CheckElite, 12);
 			}
 			// Decodes each base-3 digit separately, so any int in the range 0..1594322 decodes
 			// fully. A negative value produces negative remainders, which become enum values that
 			// are not in CheckState. Any digits above rank 12 are ignored.
 			set
 			{
-				Func<int, int, CheckState> carryPass = (val, rank) =>
+				Func<int, int, CheckState> unpackState = (val, rank) =>
 				{
 					// Drops the higher digits first, so that dividing afterwards leaves only this
 					// rank's digit. For example, with value 7 and rank 1: 7 % 9 = 7, and 7 / 3 =
@@ -116,19 +114,19 @@ namespace CommonTypes
 
 				// The ranks must match the getter exactly, including BlackList = 7 and SpamList =
 				// 9.
-				CheckLive = carryPass(value, 0);
-				CheckHTTPS = carryPass(value, 1);
-				CheckPing = carryPass(value, 2);
-				CheckPost = carryPass(value, 3);
-				CheckCookie = carryPass(value, 4);
-				CheckReferer = carryPass(value, 5);
-				CheckAnonimouse = carryPass(value, 6);
-				CheckBlackList = carryPass(value, 7);
-				CheckSpeed = carryPass(value, 8);
-				CheckSpamList = carryPass(value, 9);
-				Check25Port = carryPass(value, 10);
-				CheckLatency = carryPass(value, 11);
-				CheckElite = carryPass(value, 12);
+				CheckLive = unpackState(value, 0);
+				CheckHTTPS = unpackState(value, 1);
+				CheckPing = unpackState(value, 2);
+				CheckPost = unpackState(value, 3);
+				CheckCookie = unpackState(value, 4);
+				CheckReferer = unpackState(value, 5);
+				CheckAnonimouse = unpackState(value, 6);
+				CheckBlackList = unpackState(value, 7);
+				CheckSpeed = unpackState(value, 8);
+				CheckSpamList = unpackState(value, 9);
+				Check25Port = unpackState(value, 10);
+				CheckLatency = unpackState(value, 11);
+				CheckElite = unpackState(value, 12);
 			}
 		}
 		/// <summary>
