@@ -155,16 +155,16 @@ namespace LogLibrary
             Monitor.Enter(lockOfInternalError);
             try
             {
-                foreach (List<string> strTmp in errorQueue)
+                foreach (List<string> errorStrings in errorQueue)
                 {
                     ieTmp = new InternalErrorStruct();
 
-                    ieTmp.timeE = strTmp[0];
+                    ieTmp.timeE = errorStrings[0];
                     // A class string that is not recognised leaves typeOfError at its default,
                     // error, and the name empty.
-                    ieTmp.classOfMessage = strTmp[1];
-                    ieTmp.wayE = strTmp[2];
-                    ieTmp.messagE = strTmp[3];
+                    ieTmp.classOfMessage = errorStrings[1];
+                    ieTmp.wayE = errorStrings[2];
+                    ieTmp.messagE = errorStrings[3];
 
                     queueOfInternalError.Enqueue(ieTmp);
 
