@@ -9,14 +9,14 @@ namespace TasksRunner
             try
             {
                 SeasideResearch.LibCurlNet.Curl.GlobalInit((int)SeasideResearch.LibCurlNet.CURLinitFlag.CURL_GLOBAL_ALL);
-                Zennolab.CommandCenter.ZenvalorPoster z1 = new Zennolab.CommandCenter.ZenvalorPoster("127.0.0.1", Global.Variables.ZenvalorPosterPort, "zp");
+                Zennolab.CommandCenter.ZenvalorPoster poster = new Zennolab.CommandCenter.ZenvalorPoster("127.0.0.1", Global.Variables.ZenvalorPosterPort, "zp");
                 // With no command-line argument, args[0] throws and the tool exits with 100.
-                string r = z1.LoadTasks(args[0]);
-                Console.WriteLine(r);
+                string reply = poster.LoadTasks(args[0]);
+                Console.WriteLine(reply);
                 SeasideResearch.LibCurlNet.Curl.GlobalCleanup();
                 // Any reply other than exactly "ok" yields 1; exit code 100 is reserved for
                 // exceptions.
-                return ((r != "ok") ? 1 : 0);
+                return ((reply != "ok") ? 1 : 0);
             }
             catch(System.Exception e)
             {
