@@ -50,14 +50,11 @@ namespace SettingsManager
         private void sbTest_Click(object sender, EventArgs e)
         {
             sds = new SettingsDataStructure();
-            int i = 1000;
-            sds.AddSettings("test", "testsubgroup", "par1", i);
+            sds.AddSettings("test", "testsubgroup", "par1", 1000);
 
-            bool b = false;
-            sds.AddSettings("test1", "testsubgroup", "par2", b);
+            sds.AddSettings("test1", "testsubgroup", "par2", false);
 
-            string s = "ttttttt";
-            sds.AddSettings("test", "testsubgroup", "par3", s);
+            sds.AddSettings("test", "testsubgroup", "par3", "ttttttt");
 
             List<string> l = new List<string>();
             l.Add("gldhfkghdfkghkjfdg");
